@@ -1,0 +1,18 @@
+using UnityEngine;
+
+namespace ixbeVan
+{
+    [AddComponentMenu("")]
+    public class soldaRen : MonoBehaviour
+    {
+        [HideInInspector]
+        public int i_ident;
+        [HideInInspector]
+        public string s_ident;
+
+        protected void Reset()
+        {
+            hideFlags = HideFlags.HideInInspector;
+        }
+    }
+}
