@@ -6,5 +6,5 @@ using UnityEngine;
 TileEdMap map = new TileEdMap { ident = args[0] };
 soldaRen s = new soldaRen();
 typeof(soldaRen).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(s, null);
-Vector3 pos = velbeLix.DecodeVector3(args[1], new Vector3());
-System.Console.WriteLine($"{map.ident} {velbeLix.Encode(pos)} {s.hideFlags}");
+Vector3 pos = ValueEncoder.DecodeVector3(args[1], new Vector3());
+System.Console.WriteLine($"{map.ident} {ValueEncoder.Encode(pos)} {s.hideFlags}");

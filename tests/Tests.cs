@@ -6,12 +6,12 @@ namespace ixbeVan
     public class Tests
     {
         [Fact]
-        public void VelbeLixEncodesAndDecodes()
+        public void ValueEncoderEncodesAndDecodes()
         {
             Vector3 v = new Vector3 { x = 1.5f, y = 2, z = -3 };
-            Assert.Equal("1.5,2,-3", velbeLix.Encode(v));
-            Assert.Equal(v, velbeLix.DecodeVector3("1.5,2,-3", new Vector3()));
-            Assert.Equal(v, velbeLix.DecodeVector3("1,2", v));
+            Assert.Equal("1.5,2,-3", ValueEncoder.Encode(v));
+            Assert.Equal(v, ValueEncoder.DecodeVector3("1.5,2,-3", new Vector3()));
+            Assert.Equal(v, ValueEncoder.DecodeVector3("1,2", v));
         }
 
         [Fact]

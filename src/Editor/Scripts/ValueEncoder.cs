@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace ixbeVan
 {
-    public class velbeLix
+    public class ValueEncoder
     {
         public static string Encode(Vector3 val)
         {
