@@ -15,10 +15,10 @@ namespace ixbeVan
         }
 
         [Fact]
-        public void SoldaRenResetHidesIt()
+        public void HiddenIdentResetHidesIt()
         {
-            soldaRen s = new soldaRen();
-            typeof(soldaRen).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(s, null);
+            HiddenIdent s = new HiddenIdent();
+            typeof(HiddenIdent).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(s, null);
             Assert.Equal(HideFlags.HideInInspector, s.hideFlags);
         }
     }

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ixbeVan
 {
     [AddComponentMenu("")]
-    public class soldaRen : MonoBehaviour
+    public class HiddenIdent : MonoBehaviour
     {
         [HideInInspector]
         public int i_ident;
